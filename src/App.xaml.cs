@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace TestSeriePad
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace TestSeriePad.models
+{
+    /// <summary>
+    /// Message service codes; ScanNetwork passes 1 and 3 as literals.
+    /// </summary>
+    public class ValeurStatic
+    {
+        public const int MES_ACKD = 0;
+        public const int MES_UNACKD_RPT = 1;
+        public const int MES_UNACKED = 2;
+        public const int MES_REQUEST = 3;
+    }
+
+}
