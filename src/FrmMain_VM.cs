@@ -176,6 +176,10 @@ namespace TestSeriePad
                 if (NV_Display_ID != "NodePAD")
                 {
                 }
+                else
+                {
+                    new FrmMainPad().ShowDialog();
+                }
             }
         }
         private void SelectPad(object obj)
