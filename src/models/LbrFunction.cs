@@ -25,10 +25,10 @@ namespace TestSeriePad.models
         /// Service takes the ValeurStatic codes; the scan passes 1 and 3.
         /// </summary>
         [DllImport("nl210_32.dll", EntryPoint = "NLMsgSendBC")]
-        public static extern int NLMsgSendBC(int Service, Byte DomainIndex, Byte NbRetry, Byte RptTimer, Byte TxTimer, Byte subnet, Int32 code, int DataLength, object data, Byte priority, Byte Authentificated, int WaitForResponse, Byte RespCode, int RespDataLength, object respData);
+        public static extern int NLMsgSendBC(int Service, Byte DomainIndex, Byte NbRetry, Byte RptTimer, Byte TxTimer, Byte subnet, Int32 code, int DataLength, ref Byte data, Byte priority, Byte Authentificated, int WaitForResponse, Byte RespCode, int RespDataLength, ref Byte respData);
 
         [DllImport("nl210_32.dll", EntryPoint = "NLMsgSendNID")]
-        public static extern Int32 NLMsgSendNID(Int32 Service, Byte DomainIndex, Byte NbRetry, Byte RptTimer, Byte TxTimer, Byte subnet, Int32 code, Object neuronid, Int32 DataLength, object data, Byte priority, Byte Authentificated, Int32 WaitForResponse, Byte RespCode, Int32 RespDataLength, object respData);
+        public static extern Int32 NLMsgSendNID(Int32 Service, Byte DomainIndex, Byte NbRetry, Byte RptTimer, Byte TxTimer, Byte subnet, Int32 code, ref Byte neuronid, Int32 DataLength, ref Byte data, Byte priority, Byte Authentificated, Int32 WaitForResponse, Byte RespCode, Int32 RespDataLength, ref Byte respData);
         #endregion
 
 

@@ -61,23 +61,22 @@ namespace TestSeriePad.pagesButtons
             string programId = ""; string Neurondid = "";
             int nbre = 1;
             int j;
-            byte[] FirstNoidid = new byte[6];
-            for (j = 0; j < 6; j++)
-            {
-                FirstNoidid[j] = ResultScaetwork[nbre].Neuronid[j + 1];
-            }
-            byte[] FistProgramId = new byte[8];
-            for (j = 0; j < 8; j++)
-            {
-                FistProgramId[j] = ResultScaetwork[nbre].RepProgramID[j + 1];
-            }
-
             ScanNetwork();
 
             if (settings1.AtLeastOneNodeIsOnNetwork)
             {
-                while ((ResultScaetwork[nbre].Neuronid[1] == 0) && (ResultScaetwork[nbre].Neuronid[2] == 0) && (ResultScaetwork[nbre].Neuronid[3] == 0) && (ResultScaetwork[nbre].Neuronid[4] == 0))
+                while (!((ResultScaetwork[nbre].Neuronid[1] == 0) && (ResultScaetwork[nbre].Neuronid[2] == 0) && (ResultScaetwork[nbre].Neuronid[3] == 0) && (ResultScaetwork[nbre].Neuronid[4] == 0)))
                 {
+                    byte[] FirstNoidid = new byte[6];
+                    for (j = 0; j < 6; j++)
+                    {
+                        FirstNoidid[j] = ResultScaetwork[nbre].Neuronid[j + 1];
+                    }
+                    byte[] FistProgramId = new byte[8];
+                    for (j = 0; j < 8; j++)
+                    {
+                        FistProgramId[j] = ResultScaetwork[nbre].RepProgramID[j + 1];
+                    }
                     // BitConverter gives "0A-1B"; the Replace turns it into "0A 1B".
                     Neurondid = BitConverter.ToString(FirstNoidid).Replace("-", " ");
                     programId = BitConverter.ToString(FistProgramId).Replace("-", " ");
@@ -85,7 +84,7 @@ namespace TestSeriePad.pagesButtons
                     nbre++;
                     settings1.FlagScanOK = true;
                     settings1.Save();
-                    window.Resources["ReprogEnable"] = "true";
+                    window.Resources["ReprogEnable"] = true;
                 }
                 // nbre starts at 1, so after three results are shown this stores 4.
                 settings1.NbNodeOnNetwork = nbre;
@@ -106,7 +105,7 @@ namespace TestSeriePad.pagesButtons
             Settings1.Default.Save();
 
             //Effacer l'état online
-            LbrFunction.NLMsgSendBC(1, 0x00, 0x05, 0x04, 0x06, 0x00, 98, 1, MyByteArray[1], Convert.ToByte(false), Convert.ToByte(false), 0, 0, 0, 0x00);
+            LbrFunction.NLMsgSendBC(1, 0x00, 0x05, 0x04, 0x06, 0x00, 98, 1, ref MyByteArray[1], Convert.ToByte(false), Convert.ToByte(false), 0, 0, 0, ref temp[0]);
 
             // i is raised before use, so index 0 is never filled; the loop stops at index 127 at
             // most.
@@ -126,7 +125,7 @@ namespace TestSeriePad.pagesButtons
                 MyByteArray[1] = 0x01;
                 // Service 3 is MES_REQUEST in ValeurStatic; the earlier broadcast uses 1,
                 // MES_UNACKD_RPT.
-                LbrFunction.NLMsgSendBC(3, 0x00, 0x04, 0x04, 0x06, 0x00, 97, 1, MyByteArray[1], Convert.ToByte(false), Convert.ToByte(false), 10, 33, 14, RepQueryId[1]);
+                LbrFunction.NLMsgSendBC(3, 0x00, 0x04, 0x04, 0x06, 0x00, 97, 1, ref MyByteArray[1], Convert.ToByte(false), Convert.ToByte(false), 10, 33, 14, ref RepQueryId[1]);
 
                 // Bytes 1–6 go to Neuronid[1..6] and bytes 7–14 to RepProgramID[1..8]; for
                 // example, byte 7 lands in slot 1 and byte 14 in slot 8.
@@ -141,7 +140,7 @@ namespace TestSeriePad.pagesButtons
 
                 MyByteArray[1] = 0x00;
 
-                int SendTest = LbrFunction.NLMsgSendNID(1, 0x00, 0x04, 0x04, 0x06, 0x00, ResultScaetwork[i].Neuronid[1], 98, 1, MyByteArray[1], Convert.ToByte(false), Convert.ToByte(false), 0, 0, 0, 0x00);
+                int SendTest = LbrFunction.NLMsgSendNID(1, 0x00, 0x04, 0x04, 0x06, 0x00, 98, ref ResultScaetwork[i].Neuronid[1], 1, ref MyByteArray[1], Convert.ToByte(false), Convert.ToByte(false), 0, 0, 0, ref temp[0]);
 
                 // A zero return from the send by Neuron ID sets the flag on this instance.
                 if (SendTest == 0)
@@ -151,7 +150,7 @@ namespace TestSeriePad.pagesButtons
                     settings1.Save();
                 }
             }
-            while ((RepQueryId[1] == 0) && (RepQueryId[2] == 0) && (RepQueryId[3] == 0) && (RepQueryId[4] == 0) && (i < 127));
+            while (!((RepQueryId[1] == 0) && (RepQueryId[2] == 0) && (RepQueryId[3] == 0) && (RepQueryId[4] == 0)) && (i < 127));
         }
         /// <summary>
         /// Pads one character to two, so "A" becomes "0A". Longer or empty strings come back
