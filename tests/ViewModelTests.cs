@@ -1,4 +1,3 @@
-using TestSeriePad;
 using TestSeriePad.pagesButtons;
 using Xunit;
 
