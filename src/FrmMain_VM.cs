@@ -201,21 +201,21 @@ namespace TestSeriePad
             }
         }
         /// <summary>
-        /// Hidden entries get Enable "True". EnableMenuPad flips both values, so visible entries
-        /// carry "False". Keep the two methods in step when adding an entry.
+        /// Hidden entries get Enable "False". EnableMenuPad flips both values, so visible entries
+        /// carry "True". Keep the two methods in step when adding an entry.
         /// </summary>
         private void ToDisable()
         {
             ScanPadVisible = "Hidden";
-            ScanPadEnable = "True";
+            ScanPadEnable = "False";
             DataPadVisible = "Hidden"; ;
-            DataPadEnable = "True";
+            DataPadEnable = "False";
             MessagePadVisible = "Hidden";
-            MessagePadEnable = "True";
+            MessagePadEnable = "False";
             MessageConcaVisible = "Hidden";
-            MessageConcaEnable = "True";
+            MessageConcaEnable = "False";
             ReprogPadVisible = "Hidden";
-            ReprogPadEnable = "True";
+            ReprogPadEnable = "False";
         }
 
         /// <summary>
@@ -224,15 +224,15 @@ namespace TestSeriePad
         private void EnableMenuPad()
         {
             ScanPadVisible = "Visible";
-            ScanPadEnable = "False";
+            ScanPadEnable = "True";
             DataPadVisible = "Visible";
-            DataPadEnable = "False";
+            DataPadEnable = "True";
             MessagePadVisible = "Visible";
-            MessagePadEnable = "False";
+            MessagePadEnable = "True";
             MessageConcaVisible = "Visible";
-            MessageConcaEnable = "False";
+            MessageConcaEnable = "True";
             ReprogPadVisible = "Visible";
-            ReprogPadEnable = "False";
+            ReprogPadEnable = "True";
         }
     }
 

@@ -65,7 +65,7 @@ namespace TestSeriePad.pagesButtons
 
             if (settings1.AtLeastOneNodeIsOnNetwork)
             {
-                while (!((ResultScaetwork[nbre].Neuronid[1] == 0) && (ResultScaetwork[nbre].Neuronid[2] == 0) && (ResultScaetwork[nbre].Neuronid[3] == 0) && (ResultScaetwork[nbre].Neuronid[4] == 0)))
+                while ((nbre < 128) && !((ResultScaetwork[nbre].Neuronid[1] == 0) && (ResultScaetwork[nbre].Neuronid[2] == 0) && (ResultScaetwork[nbre].Neuronid[3] == 0) && (ResultScaetwork[nbre].Neuronid[4] == 0)))
                 {
                     byte[] FirstNoidid = new byte[6];
                     for (j = 0; j < 6; j++)
@@ -86,8 +86,8 @@ namespace TestSeriePad.pagesButtons
                     settings1.Save();
                     window.Resources["ReprogEnable"] = true;
                 }
-                // nbre starts at 1, so after three results are shown this stores 4.
-                settings1.NbNodeOnNetwork = nbre;
+                // nbre starts at 1, so after three results are shown this stores 3.
+                settings1.NbNodeOnNetwork = nbre - 1;
                 settings1.Save();
             }
         }
@@ -101,8 +101,8 @@ namespace TestSeriePad.pagesButtons
             MyByteArray[1] = 0x01;
 
             // Cleared and saved before the broadcast, so each scan starts with the flag false.
-            Settings1.Default.AtLeastOneNodeIsOnNetwork = false;
-            Settings1.Default.Save();
+            settings1.AtLeastOneNodeIsOnNetwork = false;
+            settings1.Save();
 
             //Effacer l'état online
             LbrFunction.NLMsgSendBC(1, 0x00, 0x05, 0x04, 0x06, 0x00, 98, 1, ref MyByteArray[1], Convert.ToByte(false), Convert.ToByte(false), 0, 0, 0, ref temp[0]);
