@@ -6,12 +6,12 @@ namespace TestSeriePad
 {
     public partial class FrmMain : Window
     {
-        private int lk { get; set; }
+        private int ElapsedSeconds { get; set; }
 
         public FrmMain()
         {
             InitializeComponent();
-            // Ticks every second on the UI thread, so lk needs no locking.
+            // Ticks every second on the UI thread, so ElapsedSeconds needs no locking.
             DispatcherTimer dtClockTime = new DispatcherTimer
             {
                 Interval = new TimeSpan(0, 0, 1)
@@ -22,8 +22,8 @@ namespace TestSeriePad
 
         private void dtClockTick(object sender, EventArgs e)
         {
-            // lk counts elapsed seconds since the window was built.
-            lk += 1;
+            // Counts the seconds since the window was built.
+            ElapsedSeconds += 1;
         }
     }
 }

@@ -21,9 +21,9 @@ namespace TestSeriePad
         private void ScanPad_Click(object sender, RoutedEventArgs e)
         {
             FrmScanNet FrmScanNet = new FrmScanNet();
-            FrmScanNet_VM vmFrmScaNetWork = new FrmScanNet_VM();
-            vmFrmScaNetWork.window = this;
-            FrmScanNet.DataContext = vmFrmScaNetWork;
+            FrmScanNet_VM vmFrmScanNet = new FrmScanNet_VM();
+            vmFrmScanNet.window = this;
+            FrmScanNet.DataContext = vmFrmScanNet;
             MyFrame.Content = FrmScanNet;
         }
     }

@@ -11,7 +11,7 @@ namespace TestSeriePad.pagesButtons
     /// </summary>
     public class FrmScanNet_VM
     {
-        public DefScanNetwork[] ResultScaetwork = new DefScanNetwork[128];
+        public DefScanNetwork[] ResultScanNetwork = new DefScanNetwork[128];
         /// <summary>
         /// Reply buffer for each query; bytes 1 to 14 are copied into the current table entry.
         /// </summary>
@@ -42,45 +42,45 @@ namespace TestSeriePad.pagesButtons
 
             for (i = 0; i < 128; i++)
             {
-                DefScanNetwork DefScaNetwork = new DefScanNetwork();
+                DefScanNetwork defScanNetwork = new DefScanNetwork();
                 for (j = 0; j < 7; j++)
                 {
-                    DefScaNetwork.Neuronid[j] = 0x00;
+                    defScanNetwork.Neuronid[j] = 0x00;
                 }
                 for (k = 0; k < 9; k++)
                 {
-                    DefScaNetwork.RepProgramID[k] = 0x00;
+                    defScanNetwork.RepProgramID[k] = 0x00;
                 }
-                DefScaNetwork.NbNode = 0x00;
-                DefScaNetwork.NbSubnet = 0x00;
-                ResultScaetwork[i] = DefScaNetwork;
+                defScanNetwork.NbNode = 0x00;
+                defScanNetwork.NbSubnet = 0x00;
+                ResultScanNetwork[i] = defScanNetwork;
             }
         }
         private void FunScan()
         {
-            string programId = ""; string Neurondid = "";
+            string programId = ""; string neuronId = "";
             int nbre = 1;
             int j;
             ScanNetwork();
 
             if (settings1.AtLeastOneNodeIsOnNetwork)
             {
-                while ((nbre < 128) && !((ResultScaetwork[nbre].Neuronid[1] == 0) && (ResultScaetwork[nbre].Neuronid[2] == 0) && (ResultScaetwork[nbre].Neuronid[3] == 0) && (ResultScaetwork[nbre].Neuronid[4] == 0)))
+                while ((nbre < 128) && !((ResultScanNetwork[nbre].Neuronid[1] == 0) && (ResultScanNetwork[nbre].Neuronid[2] == 0) && (ResultScanNetwork[nbre].Neuronid[3] == 0) && (ResultScanNetwork[nbre].Neuronid[4] == 0)))
                 {
-                    byte[] FirstNoidid = new byte[6];
+                    byte[] FirstNeuronId = new byte[6];
                     for (j = 0; j < 6; j++)
                     {
-                        FirstNoidid[j] = ResultScaetwork[nbre].Neuronid[j + 1];
+                        FirstNeuronId[j] = ResultScanNetwork[nbre].Neuronid[j + 1];
                     }
-                    byte[] FistProgramId = new byte[8];
+                    byte[] FirstProgramId = new byte[8];
                     for (j = 0; j < 8; j++)
                     {
-                        FistProgramId[j] = ResultScaetwork[nbre].RepProgramID[j + 1];
+                        FirstProgramId[j] = ResultScanNetwork[nbre].RepProgramID[j + 1];
                     }
                     // BitConverter gives "0A-1B"; the Replace turns it into "0A 1B".
-                    Neurondid = BitConverter.ToString(FirstNoidid).Replace("-", " ");
-                    programId = BitConverter.ToString(FistProgramId).Replace("-", " ");
-                    MessageBox.Show("PAD" + nbre.ToString() + " " + Neurondid + " " + programId, "Result");
+                    neuronId = BitConverter.ToString(FirstNeuronId).Replace("-", " ");
+                    programId = BitConverter.ToString(FirstProgramId).Replace("-", " ");
+                    MessageBox.Show("PAD" + nbre.ToString() + " " + neuronId + " " + programId, "Result");
                     nbre++;
                     settings1.FlagScanOK = true;
                     settings1.Save();
@@ -112,9 +112,9 @@ namespace TestSeriePad.pagesButtons
             do
             {
                 i = i + 1;
-                ResultScaetwork[i].NbSubnet = 0x00;
+                ResultScanNetwork[i].NbSubnet = 0x00;
                 // Node numbers run one ahead of the index: entry 1 gets node 2.
-                ResultScaetwork[i].NbNode = Convert.ToByte(i + 1);
+                ResultScanNetwork[i].NbNode = Convert.ToByte(i + 1);
 
                 // Cleared on each pass so bytes from the previous reply cannot pass for a new one.
                 for (j = 0; j < RepQueryId.Length; j++)
@@ -131,16 +131,16 @@ namespace TestSeriePad.pagesButtons
                 // example, byte 7 lands in slot 1 and byte 14 in slot 8.
                 for (j = 1; j < 7; j++)
                 {
-                    ResultScaetwork[i].Neuronid[j] = RepQueryId[j];
+                    ResultScanNetwork[i].Neuronid[j] = RepQueryId[j];
                 }
                 for (j = 7; j < 15; j++)
                 {
-                    ResultScaetwork[i].RepProgramID[j - 6] = RepQueryId[j];
+                    ResultScanNetwork[i].RepProgramID[j - 6] = RepQueryId[j];
                 }
 
                 MyByteArray[1] = 0x00;
 
-                int SendTest = LbrFunction.NLMsgSendNID(1, 0x00, 0x04, 0x04, 0x06, 0x00, 98, ref ResultScaetwork[i].Neuronid[1], 1, ref MyByteArray[1], Convert.ToByte(false), Convert.ToByte(false), 0, 0, 0, ref temp[0]);
+                int SendTest = LbrFunction.NLMsgSendNID(1, 0x00, 0x04, 0x04, 0x06, 0x00, 98, ref ResultScanNetwork[i].Neuronid[1], 1, ref MyByteArray[1], Convert.ToByte(false), Convert.ToByte(false), 0, 0, 0, ref temp[0]);
 
                 // A zero return from the send by Neuron ID sets the flag on this instance.
                 if (SendTest == 0)
