@@ -208,7 +208,7 @@ namespace TestSeriePad
         {
             ScanPadVisible = "Hidden";
             ScanPadEnable = "False";
-            DataPadVisible = "Hidden"; ;
+            DataPadVisible = "Hidden";
             DataPadEnable = "False";
             MessagePadVisible = "Hidden";
             MessagePadEnable = "False";

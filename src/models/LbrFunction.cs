@@ -22,7 +22,7 @@ namespace TestSeriePad.models
         #region "Messages"
 
         /// <summary>
-        /// Service takes the ValeurStatic codes; the scan passes 1 and 3.
+        /// Service takes the ValeurStatic codes.
         /// </summary>
         [DllImport("nl210_32.dll", EntryPoint = "NLMsgSendBC")]
         public static extern int NLMsgSendBC(int Service, Byte DomainIndex, Byte NbRetry, Byte RptTimer, Byte TxTimer, Byte subnet, Int32 code, int DataLength, ref Byte data, Byte priority, Byte Authentificated, int WaitForResponse, Byte RespCode, int RespDataLength, ref Byte respData);

@@ -1,7 +1,7 @@
 namespace TestSeriePad.models
 {
     /// <summary>
-    /// Message service codes; ScanNetwork passes 1 and 3 as literals.
+    /// Message service codes; ScanNetwork passes MES_UNACKD_RPT and MES_REQUEST.
     /// </summary>
     public class ValeurStatic
     {

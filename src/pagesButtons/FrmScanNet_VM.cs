@@ -35,7 +35,6 @@ namespace TestSeriePad.pagesButtons
         /// </summary>
         private void InitFrame()
         {
-            byte[] neuronid = new byte[7];
             int i;
             int j;
             int k;
@@ -105,7 +104,7 @@ namespace TestSeriePad.pagesButtons
             settings1.Save();
 
             //Effacer l'état online
-            LbrFunction.NLMsgSendBC(1, 0x00, 0x05, 0x04, 0x06, 0x00, 98, 1, ref MyByteArray[1], Convert.ToByte(false), Convert.ToByte(false), 0, 0, 0, ref temp[0]);
+            LbrFunction.NLMsgSendBC(ValeurStatic.MES_UNACKD_RPT, 0x00, 0x05, 0x04, 0x06, 0x00, 98, 1, ref MyByteArray[1], Convert.ToByte(false), Convert.ToByte(false), 0, 0, 0, ref temp[0]);
 
             // i is raised before use, so index 0 is never filled; the loop stops at index 127 at
             // most.
@@ -123,9 +122,7 @@ namespace TestSeriePad.pagesButtons
                 }
 
                 MyByteArray[1] = 0x01;
-                // Service 3 is MES_REQUEST in ValeurStatic; the earlier broadcast uses 1,
-                // MES_UNACKD_RPT.
-                LbrFunction.NLMsgSendBC(3, 0x00, 0x04, 0x04, 0x06, 0x00, 97, 1, ref MyByteArray[1], Convert.ToByte(false), Convert.ToByte(false), 10, 33, 14, ref RepQueryId[1]);
+                LbrFunction.NLMsgSendBC(ValeurStatic.MES_REQUEST, 0x00, 0x04, 0x04, 0x06, 0x00, 97, 1, ref MyByteArray[1], Convert.ToByte(false), Convert.ToByte(false), 10, 33, 14, ref RepQueryId[1]);
 
                 // Bytes 1–6 go to Neuronid[1..6] and bytes 7–14 to RepProgramID[1..8]; for
                 // example, byte 7 lands in slot 1 and byte 14 in slot 8.
@@ -140,7 +137,7 @@ namespace TestSeriePad.pagesButtons
 
                 MyByteArray[1] = 0x00;
 
-                int SendTest = LbrFunction.NLMsgSendNID(1, 0x00, 0x04, 0x04, 0x06, 0x00, 98, ref ResultScanNetwork[i].Neuronid[1], 1, ref MyByteArray[1], Convert.ToByte(false), Convert.ToByte(false), 0, 0, 0, ref temp[0]);
+                int SendTest = LbrFunction.NLMsgSendNID(ValeurStatic.MES_UNACKD_RPT, 0x00, 0x04, 0x04, 0x06, 0x00, 98, ref ResultScanNetwork[i].Neuronid[1], 1, ref MyByteArray[1], Convert.ToByte(false), Convert.ToByte(false), 0, 0, 0, ref temp[0]);
 
                 // A zero return from the send by Neuron ID sets the flag on this instance.
                 if (SendTest == 0)
